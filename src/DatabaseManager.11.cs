@@ -1,10 +1,7 @@
 using UnityEngine;
 using DataObject;
-using CodeStage.AntiCheat.Storage;
-using CodeStage.AntiCheat.Common;
 using CodeStage.AntiCheat.ObscuredTypes;
 using UnityEngine.UI;
-using GameUtility;
 
 public partial class DatabaseManager : MonoBehaviour
 {

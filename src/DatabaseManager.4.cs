@@ -1,5 +1,4 @@
 using UnityEngine;
-using Datawrite;
 using ConstantString;
 using DataObject;
 

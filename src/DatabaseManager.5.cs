@@ -1,7 +1,6 @@
 using UnityEngine;
 using CodeStage.AntiCheat.ObscuredTypes;
 using DataObject;
-using UnityEngine.SceneManagement;
 
 public partial class DatabaseManager : MonoBehaviour
 {

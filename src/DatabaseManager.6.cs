@@ -3,7 +3,6 @@ using System.Xml.Schema;
 using UnityEngine;
 using CodeStage.AntiCheat.ObscuredTypes;
 using DataObject;
-using DataApi;
 
 public partial class DatabaseManager : MonoBehaviour {
 

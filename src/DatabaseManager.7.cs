@@ -1,5 +1,4 @@
 using UnityEngine;
-using UnityEngine.SceneManagement;
 using CodeStage.AntiCheat.ObscuredTypes;
 
 public partial class DatabaseManager : MonoBehaviour

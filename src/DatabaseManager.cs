@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.UI;
 using DataObject;
@@ -5,6 +6,62 @@ using CodeStage.AntiCheat.ObscuredTypes;
 
 public partial class DatabaseManager : MonoBehaviour
 {
+	public static Dictionary<ObscuredInt, UnlockItemDatabase> upgradeDJMap = new Dictionary<ObscuredInt, UnlockItemDatabase> ();
+	public static Dictionary<ObscuredInt, UnlockItemDatabase> upgradeGameMap = new Dictionary<ObscuredInt, UnlockItemDatabase> ();
+	public static Dictionary<ObscuredInt, UnlockItemDatabase> upgradeDriverMap = new Dictionary<ObscuredInt, UnlockItemDatabase> ();
+	public static Dictionary<ObscuredInt, UnlockItemDatabase> upgradeSportMap = new Dictionary<ObscuredInt, UnlockItemDatabase> ();
+	public static Dictionary<ObscuredInt, UnlockItemDatabase> upgradeMusicMap = new Dictionary<ObscuredInt, UnlockItemDatabase> ();
+	public static Dictionary<ObscuredInt, UnlockItemDatabase> upgradeSingerMap = new Dictionary<ObscuredInt, UnlockItemDatabase> ();
+	public static Dictionary<ObscuredInt, UnlockItemDatabase> upgradeBoxingMap = new Dictionary<ObscuredInt, UnlockItemDatabase> ();
+	public static Dictionary<ObscuredInt, UnlockItemDatabase> upgradeEatingMap = new Dictionary<ObscuredInt, UnlockItemDatabase> ();
+	public static Dictionary<ObscuredInt, UnlockItemDatabase> upgradeSpaceMap = new Dictionary<ObscuredInt, UnlockItemDatabase> ();
+	public static Dictionary<ObscuredInt, UnlockItemDatabase> upgradeChallengeMap = new Dictionary<ObscuredInt, UnlockItemDatabase> ();
+	public static Dictionary<ObscuredInt, UnlockItemDatabase> upgradeCowboyMap = new Dictionary<ObscuredInt, UnlockItemDatabase> ();
+	public static Dictionary<ObscuredInt, UnlockItemDatabase> upgradeSeabedMap = new Dictionary<ObscuredInt, UnlockItemDatabase> ();
+	public static Dictionary<ObscuredInt, UnlockItemDatabase> upgradeZombieMap = new Dictionary<ObscuredInt, UnlockItemDatabase> ();
+	public static Dictionary<ObscuredInt, UnlockItemDatabase> upgradeHeavenMap = new Dictionary<ObscuredInt, UnlockItemDatabase> ();
+	public static Dictionary<ObscuredInt, UnlockItemDatabase> upgradeHellMap = new Dictionary<ObscuredInt, UnlockItemDatabase> ();
+	public static Dictionary<ObscuredInt, CharacterDatabase> characterMap = new Dictionary<ObscuredInt, CharacterDatabase> ();
+	public static Dictionary<ObscuredInt, ShopDatabase> shopMap = new Dictionary<ObscuredInt, ShopDatabase> ();
+	public static Dictionary<ObscuredInt, NameDatabase> nameMap = new Dictionary<ObscuredInt, NameDatabase> ();
+	public static Dictionary<ObscuredInt, MessageDatabase> messageMap = new Dictionary<ObscuredInt, MessageDatabase> ();
+	public static Dictionary<ObscuredInt, AchievementDatabase> achievementMap = new Dictionary<ObscuredInt, AchievementDatabase> ();
+	public static Dictionary<ObscuredInt, TopicExpDatabase> topicExpMap = new Dictionary<ObscuredInt, TopicExpDatabase> ();
+	public static Dictionary<ObscuredInt, PetDatabase> petMap = new Dictionary<ObscuredInt, PetDatabase> ();
+
+	private static bool isInitialized = false;
+
+	// The tables are static: they are filled once for the process.
+	void Awake()
+	{
+		if (isInitialized) {
+			return;
+		}
+		isInitialized = true;
+		InitUpgradeDJDatabase ();
+		InitUpgradeGameDatabase ();
+		InitUpgradeDriverDatabase ();
+		InitUpgradeSportDatabase ();
+		InitUpgradeMusicDatabase ();
+		InitUpgradeSingerDatabase ();
+		InitUpgradeBoxingDatabase ();
+		InitUpgradeEatingDatabase ();
+		InitUpgradeSpaceDatabase ();
+		InitUpgradeChallengeDatabase ();
+		InitUpgradeCowboyDatabase ();
+		InitUpgradeSeabedDatabase ();
+		InitUpgradeZombieDatabase ();
+		InitUpgradeHeavenDatabase ();
+		InitUpgradeHellDatabase ();
+		InitCharacterDatabase ();
+		InitShopDatabase ();
+		InitNameDatabase ();
+		InitMessageDatabase ();
+		InitAchievementDatabase ();
+		InitTopicExpDatabase ();
+		InitPetDatabase ();
+	}
+
 	private static void InitUpgradeDJDatabase()
 	{
 		UnlockItemDatabase database = new UnlockItemDatabase ();

@@ -304,6 +304,7 @@ namespace DataObject
                 userCustomerUnlockId = target.getUserCustomerUnlockId();
                 userCustomerSpending = target.getUserCustomerSpending();
 
+                userCustomerSpendingMap.Clear();
                 foreach (var item in target.getUserCustomerSpendingMap())
                 {
                     var value = new UserSetting();

@@ -89,6 +89,7 @@ namespace DataObject
                 UserGuideMission userGuideMission = (UserGuideMission)copyTarget;
                 this.userMissionIconID = userGuideMission.getUserMissionIconID();
 
+				this.userGuideSubMissionMap.Clear();
 				foreach(var userGuideSubMissionPair in userGuideMission.getUserGuideSubMissionMap())
 				{
 					UserGuideSubMission copyUserGuideSubMission = new UserGuideSubMission();
