@@ -38,17 +38,18 @@ public class DisplayTests
 		Text ui = inputter.TextItems[0].GetComponent<Text>();
 		TextMeshProUGUI tmp = inputter.TextItems[1].GetComponent<TextMeshProUGUI>();
 		TimeSpan time = new TimeSpan(3, 5, 9);
+		string[] Shown() => new[] { ui.text, tmp.text };
 
-		inputter.PutText(0, "Coins"); inputter.PutText(1, "Gems");
-		Assert.Equal(("Coins", "Gems"), (ui.text, tmp.text));
-		inputter.PutText(0, 42); inputter.PutText(1, 1.5f);
-		Assert.Equal(("42", "1.5"), (ui.text, tmp.text));
-		inputter.PutText(0, 5000000000L); inputter.PutText(1, 2.25d);
-		Assert.Equal(("5000000000", "2.25"), (ui.text, tmp.text));
-		inputter.PutText(0, time); inputter.PutText(1, time, 1);
-		Assert.Equal(("03:05:09", "3h:05m"), (ui.text, tmp.text));
-		inputter.PutText(1, new TimeSpan(12, 0, 0), 1);
-		Assert.Equal("12h", tmp.text);
+		foreach ((Action<int> put, string expected) in new (Action<int>, string)[] {
+			(id => inputter.PutText(id, "Coins"), "Coins"), (id => inputter.PutText(id, 42), "42"), (id => inputter.PutText(id, 1.5f), "1.5"),
+			(id => inputter.PutText(id, 5000000000L), "5000000000"), (id => inputter.PutText(id, 2.25d), "2.25"),
+			(id => inputter.PutText(id, time), "03:05:09"), (id => inputter.PutText(id, time, 1), "3h:05m"),
+			(id => inputter.PutText(id, new TimeSpan(12, 0, 0), 1), "12h") })
+		{
+			put(0);
+			put(1);
+			Assert.Equal(new[] { expected, expected }, Shown());
+		}
 		inputter.PutText(0, "Left ", new TimeSpan(10, 45, 30));
 		Assert.Equal("Left 10:45:30", ui.text);
 

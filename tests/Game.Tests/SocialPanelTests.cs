@@ -1,9 +1,9 @@
 using System;
 using System.Diagnostics;
-using System.IO;
 using Xunit;
 
-// The social panel in the example program, a fresh process each: the Facebook plug-in's events are static.
+// The social panel: its clicks run in the example program, a fresh process each, since the
+// Facebook plug-in's events are static.
 public class SocialPanelTests
 {
 	private static string[] Run(string clicks, string friends = null, string reachability = null)
@@ -90,5 +90,25 @@ public class SocialPanelTests
 		Assert.Contains("[dialog] Message: Invite fail!, at least 5 friends \nCurrent invite friends count: 4", seen[1]);
 		Assert.DoesNotContain("diamonds", seen[1]);
 		Assert.DoesNotContain("done", seen[1]);
+	}
+
+	[Fact]
+	public void TipShowsUntilBoxesOneToFourAreDone()
+	{
+		UserSettingType[] boxes = { UserSettingType.Facebook_Invite, UserSettingType.Facebook_OpenLink, UserSettingType.Twitter_OpenLink, UserSettingType.Instagram_OpenLink };
+		try
+		{
+			foreach (UserSettingType box in boxes)
+			{
+				GameData.setUserSettingMapValue(box, 1);
+			}
+			Assert.False(GameScene.Load().social.tip.activeSelf);
+			GameData.setUserSettingMapValue(UserSettingType.Instagram_OpenLink, 0);
+			Assert.True(GameScene.Load().social.tip.activeSelf);
+		}
+		finally
+		{
+			GameData.userSettingMap.Clear();
+		}
 	}
 }
