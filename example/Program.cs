@@ -16,19 +16,19 @@ public static class Program
 	{
 		GameScene scene = GameScene.Load();
 		List<string> seen = Describe(scene);
-		seen.ForEach(line => Console.WriteLine("  " + line));
+		seen.ForEach(shown => Console.WriteLine("  " + shown));
 		Console.WriteLine("  " + Effects(scene));
 		string line;
-		while ((line = Console.ReadLine()) != null)
+		while ((line = Console.ReadLine()?.Trim()) != null)
 		{
-			if (line.Trim().Length == 0)
+			if (line.Length == 0)
 			{
 				continue;
 			}
-			Console.WriteLine("> " + line.Trim());
-			if (!scene.Click(line.Trim()))
+			Console.WriteLine("> " + line);
+			if (!scene.Click(line))
 			{
-				Console.WriteLine("  no such button: " + line.Trim() + " (try SocialHandler.StartButton)");
+				Console.WriteLine("  no such button: " + line + " (try SocialHandler.StartButton)");
 				continue;
 			}
 			scene.RunFrames(GameScene.FramesPerSecond + 15);

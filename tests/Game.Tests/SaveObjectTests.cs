@@ -13,15 +13,14 @@ public class SaveObjectTests
 	private const BindingFlags Fields = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
 
 	// Every data object that writes itself.
-	public static IEnumerable<object[]> SavedTypes() => typeof(AbstractContent).Assembly.GetTypes()
-		.Where(t => t.Namespace == "DataObject" && !t.IsAbstract && t.GetMethod("serialize").DeclaringType == t)
-		.Select(t => new object[] { t });
+	private static Type[] SavedTypes() => typeof(AbstractContent).Assembly.GetTypes()
+		.Where(t => t.Namespace == "DataObject" && !t.IsAbstract && t.GetMethod("serialize").DeclaringType == t).ToArray();
 
 	[Fact]
 	public void EachObjectReadsBackWhatItWrote()
 	{
-		Assert.True(SavedTypes().Count() >= 25);
-		foreach (Type type in SavedTypes().Select(row => (Type)row[0]))
+		Assert.True(SavedTypes().Length >= 25);
+		foreach (Type type in SavedTypes())
 		{
 			IContent original = Filled(type, 1);
 			MemoryStream stream = new MemoryStream();
@@ -40,7 +39,7 @@ public class SaveObjectTests
 	[Fact]
 	public void CopyFromReplacesWhatTheObjectHeld()
 	{
-		foreach (Type type in SavedTypes().Select(row => (Type)row[0]))
+		foreach (Type type in SavedTypes())
 		{
 			IContent source = Filled(type, 1);
 			IContent fresh = source.NewInstance();
