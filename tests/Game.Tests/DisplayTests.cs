@@ -44,14 +44,12 @@ public class DisplayTests
 			(id => inputter.PutText(id, "Coins"), "Coins"), (id => inputter.PutText(id, 42), "42"), (id => inputter.PutText(id, 1.5f), "1.5"),
 			(id => inputter.PutText(id, 5000000000L), "5000000000"), (id => inputter.PutText(id, 2.25d), "2.25"),
 			(id => inputter.PutText(id, time), "03:05:09"), (id => inputter.PutText(id, time, 1), "3h:05m"),
-			(id => inputter.PutText(id, new TimeSpan(12, 0, 0), 1), "12h") })
+			(id => inputter.PutText(id, new TimeSpan(12, 0, 0), 1), "12h"), (id => inputter.PutText(id, "Left ", new TimeSpan(10, 45, 30)), "Left 10:45:30") })
 		{
 			put(0);
 			put(1);
 			Assert.Equal(new[] { expected, expected }, Shown());
 		}
-		inputter.PutText(0, "Left ", new TimeSpan(10, 45, 30));
-		Assert.Equal("Left 10:45:30", ui.text);
 
 		inputter.TextColor(1, Color.cyan);
 		inputter.SetEnable(0, false);
