@@ -60,10 +60,10 @@ public class TextInputter : MonoBehaviour
 	{
 		string _time = string.Empty;
 		if (format == 0) {
-			if (_c.Hours >= 10) {
-				_time += _c.Hours.ToString ();
+			if ((int)_c.TotalHours >= 10) {
+				_time += ((int)_c.TotalHours).ToString ();
 			} else {
-				_time = _time + "0" + _c.Hours.ToString ();
+				_time = _time + "0" + ((int)_c.TotalHours).ToString ();
 			}
 
 			if (_c.Minutes >= 10) {
@@ -78,7 +78,7 @@ public class TextInputter : MonoBehaviour
 				_time = _time + ":0" + _c.Seconds.ToString ();
 			}
 		}else if (format == 1) {
-			_time += _c.Hours.ToString ();
+			_time += ((int)_c.TotalHours).ToString ();
 			_time += "h";
 
 			if (_c.Minutes > 0) {
@@ -106,10 +106,10 @@ public class TextInputter : MonoBehaviour
 	{
 		string _time = string.Empty;
 
-		if (_c.Hours >= 10) {
-			_time += _c.Hours.ToString ();
+		if ((int)_c.TotalHours >= 10) {
+			_time += ((int)_c.TotalHours).ToString ();
 		} else {
-			_time = _time + "0" + _c.Hours.ToString ();
+			_time = _time + "0" + ((int)_c.TotalHours).ToString ();
 		}
 
 		if (_c.Minutes >= 10) {
