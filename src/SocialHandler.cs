@@ -135,7 +135,7 @@ public class SocialHandler : MonoBehaviour {
 			});
 	}
 	bool CheckHasDoneAll(){
-		for(int i = 1;i<5;i++){
+		for(int i = 0;i<5;i++){
 			if (this.getBoxesSave (i) == 0) { 
 				return false;
 			}

@@ -93,9 +93,9 @@ public class SocialPanelTests
 	}
 
 	[Fact]
-	public void TipShowsUntilBoxesOneToFourAreDone()
+	public void TipShowsUntilEveryBoxIsDone()
 	{
-		UserSettingType[] boxes = { UserSettingType.Facebook_Invite, UserSettingType.Facebook_OpenLink, UserSettingType.Twitter_OpenLink, UserSettingType.Instagram_OpenLink };
+		UserSettingType[] boxes = { UserSettingType.Facebook_SharePost, UserSettingType.Facebook_Invite, UserSettingType.Facebook_OpenLink, UserSettingType.Twitter_OpenLink, UserSettingType.Instagram_OpenLink };
 		try
 		{
 			foreach (UserSettingType box in boxes)
@@ -103,7 +103,7 @@ public class SocialPanelTests
 				GameData.setUserSettingMapValue(box, 1);
 			}
 			Assert.False(GameScene.Load().social.tip.activeSelf);
-			GameData.setUserSettingMapValue(UserSettingType.Instagram_OpenLink, 0);
+			GameData.setUserSettingMapValue(UserSettingType.Facebook_SharePost, 0);
 			Assert.True(GameScene.Load().social.tip.activeSelf);
 		}
 		finally
