@@ -39,7 +39,7 @@ public class PeterUtils{
 				_c = Color.grey;
 				break;
 			case 1:
-				_c = new Color(254f/255f,120f/256f,0f/255f);
+				_c = new Color(254f/255f,120f/255f,0f/255f);
 				break;
 			case 2:
 				_c = Color.magenta;

@@ -10,7 +10,7 @@ public class PeterUtilsTests
 		Assert.Equal("<color=#00FFFFff>Hi</color>", PeterUtils.colorWord("Hi", Color.cyan));
 		Assert.Equal("<color=#FF0000ff>Hi</color>", PeterUtils.colorWord("Hi", "FF0000"));
 		Assert.Equal("<color=#7F7F7Fff>Hi</color>", PeterUtils.RarityColor("Hi", 0));
-		Assert.Equal("<color=#FE7700ff>Hi</color>", PeterUtils.RarityColor("Hi", 1));
+		Assert.Equal("<color=#FE7800ff>Hi</color>", PeterUtils.RarityColor("Hi", 1));
 		Assert.Equal("<color=#FF00FFff>Hi</color>", PeterUtils.RarityColor("Hi", 2));
 		Assert.Equal("<color=#00FFFFff>Hi</color>", PeterUtils.RarityColor("Hi", 3));
 
