@@ -108,7 +108,7 @@ public class SocialNetworkAndroidManager : MonoBehaviour {
 			string ppp = string.Empty;
 			inviteUserIds = new List<string>();
 			foreach (string str in result.Recipients) { 
-				ppp += str;
+				ppp += (ppp.Length > 0 ? "," : "") + str;
 				inviteUserIds.Add(str);
 				Debug.Log(str);
 			}
@@ -123,7 +123,7 @@ public class SocialNetworkAndroidManager : MonoBehaviour {
 
 				}
 			}else{
-				UnityAnalyticsManager.UserOtherDataEvent (UnityAnalyticsOtherDataType.UserFacebookInviteFriendsFinish);
+				UnityAnalyticsManager.UserOtherDataEvent (UnityAnalyticsOtherDataType.UserFacebookInviteFriendsFail);
 				inviteUserIds = new List<string>();
 				_hasInviteFacebook = false;
 				if (Application.platform == RuntimePlatform.Android) {
