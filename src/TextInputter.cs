@@ -123,13 +123,7 @@ public class TextInputter : MonoBehaviour
 		} else {
 			_time = _time + ":0" + _c.Seconds.ToString ();
 		}
-		if (TextItems [_id].GetComponent<UnityEngine.UI.Text> () != null) {
-			(TextItems [_id].GetComponent<UnityEngine.UI.Text> ()).text = _ss + _time;
-		} else {
-			if (TextItems [_id].GetComponent<TMPro.TextMeshProUGUI> () != null) {
-				(TextItems [_id].GetComponent<TMPro.TextMeshProUGUI> ()).text = _ss + _time;
-			}
-		}
+		PutText (_id, _ss + _time);
 	}
 	public void TextColor( int _id, Color _c )
 	{
