@@ -13,7 +13,7 @@ public class SocialNetworkAndroidManager : MonoBehaviour {
 		Debug.Log ("FacebookInit");
 		SPFacebook.OnInitCompleteAction += OnFacebookInit;
 		SPFacebook.OnFocusChangedAction += OnFacebookFocusChanged;
-		SPFacebook.OnAuthCompleteAction  += OnFacbookAuth;
+		SPFacebook.OnAuthCompleteAction  += OnFacebookAuth;
 		SPFacebook.Instance.Init();
 	}
 
@@ -32,8 +32,8 @@ public class SocialNetworkAndroidManager : MonoBehaviour {
 		}
 		SPFacebook.Instance.Login();
 	}
-	void OnFacbookAuth(FB_Result result) {
-		Debug.Log("OnFacbookAuth");
+	void OnFacebookAuth(FB_Result result) {
+		Debug.Log("OnFacebookAuth");
 		if (SPFacebook.Instance.IsLoggedIn) {
 			if (SocialNetworkManager.instance.socialType == SocialNetworkManager.SocialType.Facebook_Invite) {
 				this.FacebookInviteButton ();
@@ -68,13 +68,13 @@ public class SocialNetworkAndroidManager : MonoBehaviour {
 			if (!_hasShareFacebook) {
 				_hasShareFacebook = true;
 				Debug.Log ("FacebookShareButton: Post");
-				SPFacebook.OnPostingCompleteAction  += OnFacbookPost;
+				SPFacebook.OnPostingCompleteAction  += OnFacebookPost;
 				SPFacebook.Instance.PostImage("Live Tuber Story - Go Viral, it's amazing!\nAndroid: https://play.google.com/store/apps/details?id=YOUR_PACKAGE_ID&hl=zh-TW\nIOS: https://itunes.apple.com/us/app/live-tuber-story-go-viral/idYOUR_APP_ID?mt=8", SocialNetworkManager.instance.gameIcon);
 			}
 		}
 	}
-	void OnFacbookPost(FB_PostResult res) {
-		SPFacebook.OnPostingCompleteAction  -= OnFacbookPost;
+	void OnFacebookPost(FB_PostResult res) {
+		SPFacebook.OnPostingCompleteAction  -= OnFacebookPost;
 		if (res.IsSucceeded) {
 			Debug.Log("Posting complete");
 			Debug.Log("Posy id: " + res.PostId);
@@ -101,19 +101,19 @@ public class SocialNetworkAndroidManager : MonoBehaviour {
 			}
 		}
 	}
-	void OnFacbookAppRequestCompleteAction(FB_AppRequestResult result) {
+	void OnFacebookAppRequestCompleteAction(FB_AppRequestResult result) {
 		if (result.IsSucceeded) {
 			Debug.Log("App request succeeded");
 			Debug.Log("ReuqetsId: " + result.ReuqestId);
-			string ppp = string.Empty;
+			string joinedRecipientIds = string.Empty;
 			inviteUserIds = new List<string>();
 			foreach (string str in result.Recipients) { 
-				ppp += (ppp.Length > 0 ? "," : "") + str;
+				joinedRecipientIds += (joinedRecipientIds.Length > 0 ? "," : "") + str;
 				inviteUserIds.Add(str);
 				Debug.Log(str);
 			}
-			ObscuredInt tmp_strLength = ppp.Split(',').Length;
-			if(tmp_strLength >= 5 || result.Recipients.Count >= 5){
+			ObscuredInt tmp_recipientCount = joinedRecipientIds.Split(',').Length;
+			if(tmp_recipientCount >= 5 || result.Recipients.Count >= 5){
 				SocialNetworkManager.instance.Result (SocialNetworkManager.SocialType.Facebook_Invite);
 				if (Application.platform == RuntimePlatform.Android) {
 					AndroidMessage.Create("Message", "Invite Success!");
@@ -127,7 +127,7 @@ public class SocialNetworkAndroidManager : MonoBehaviour {
 				inviteUserIds = new List<string>();
 				_hasInviteFacebook = false;
 				if (Application.platform == RuntimePlatform.Android) {
-					AndroidMessage.Create("Message", "Invite fail!, at least 5 friends \nCurrent invite friends count: "+tmp_strLength);
+					AndroidMessage.Create("Message", "Invite fail!, at least 5 friends \nCurrent invite friends count: "+tmp_recipientCount);
 
 				}
 				if (Application.platform == RuntimePlatform.IPhonePlayer) {
@@ -148,7 +148,7 @@ public class SocialNetworkAndroidManager : MonoBehaviour {
 
 			}
 		}
-		SPFacebook.OnAppRequestCompleteAction  -= OnFacbookAppRequestCompleteAction;
+		SPFacebook.OnAppRequestCompleteAction  -= OnFacebookAppRequestCompleteAction;
 	}
 	public void FacebookInviteButton(){
 		if (!isInitedFacebook) {
@@ -165,7 +165,7 @@ public class SocialNetworkAndroidManager : MonoBehaviour {
 			if (!_hasInviteFacebook) {
 				_hasInviteFacebook = true;
 				Debug.Log ("FacebookInviteButton: Invite");
-				SPFacebook.OnAppRequestCompleteAction  +=  OnFacbookAppRequestCompleteAction;
+				SPFacebook.OnAppRequestCompleteAction  +=  OnFacebookAppRequestCompleteAction;
 				SPFacebook.Instance.SendInvite(
 				"Live Tuber Story - Go Viral, it's amazing!", "Play with me", "Invite", inviteUserIds.ToArray());
 			}
