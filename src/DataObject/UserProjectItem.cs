@@ -178,18 +178,18 @@ namespace DataObject
 		
 		public override void copyFrom(IContent copyTarget) {
 			if (copyTarget is UserProjectItem) {
-				UserProjectItem writer = (UserProjectItem)copyTarget;
-				projectItemID = writer.getProjectItemID();
-				projectItemName = writer.getProjectItemName();
-				projectItemDone = writer.getProjectItemDone();
-				projectItemHighestScore = writer.getProjectItemHighestScore();
-				projectItemExp = writer.getProjectItemExp();
-				projectItemRate = writer.getProjectItemRate();
-				projectItemCostTime = writer.getProjectItemCostTime();
-				projectItemProfit = writer.getProjectItemProfit();
-				projectItemTeamCap = writer.getProjectItemTeamCap();
-				projectOpenConditionID = writer.getProjectOpenConditionID();
-				projectOpenConditionScore = writer.getProjectOpenConditionScore();
+				UserProjectItem copyObject = (UserProjectItem)copyTarget;
+				projectItemID = copyObject.getProjectItemID();
+				projectItemName = copyObject.getProjectItemName();
+				projectItemDone = copyObject.getProjectItemDone();
+				projectItemHighestScore = copyObject.getProjectItemHighestScore();
+				projectItemExp = copyObject.getProjectItemExp();
+				projectItemRate = copyObject.getProjectItemRate();
+				projectItemCostTime = copyObject.getProjectItemCostTime();
+				projectItemProfit = copyObject.getProjectItemProfit();
+				projectItemTeamCap = copyObject.getProjectItemTeamCap();
+				projectOpenConditionID = copyObject.getProjectOpenConditionID();
+				projectOpenConditionScore = copyObject.getProjectOpenConditionScore();
 			}
 		}
 	}
