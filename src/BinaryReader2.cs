@@ -14,20 +14,17 @@ public class BinaryReader2 : System.IO.BinaryReader
 	public override int ReadInt32()
 	{
 		a32 = base.ReadBytes(4);
-		int toint = BitConverter.ToInt32(a32, 0);
-		return toint;
+		return BitConverter.ToInt32(a32, 0);
 	}
 	public override short ReadInt16()
 	{
 		a16 = base.ReadBytes(2);
-		short toint = BitConverter.ToInt16(a16, 0);
-		return toint;
+		return BitConverter.ToInt16(a16, 0);
 	}
 	public override long ReadInt64()
 	{
 		a64 = base.ReadBytes(8);
-		long toint = BitConverter.ToInt64(a64, 0);
-		return toint;
+		return BitConverter.ToInt64(a64, 0);
 	}
 	private void printLog(byte[] ba,String value)
 	{

@@ -135,8 +135,8 @@ public class PeterUtils{
 	}
 
 	public static bool CheckShopItemIsUnlocked(DataObject.UserShopItem _usi,DataObject.UserShopRoom _usr){
-		int roomType = (int)_usi.getShopItemID();
-		int roomLevel=(int)_usr.getUserShopRoomLevel();
+		int roomType = _usi.getShopItemID();
+		int roomLevel=_usr.getUserShopRoomLevel();
 		
 		bool _isUnlocked = false;
 		

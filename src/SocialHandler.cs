@@ -47,9 +47,8 @@ public class SocialHandler : MonoBehaviour {
 		}
 	}
 	public void SetHasDoneSocial(int in_index,bool in_bool){
-		int tmp_b = (in_bool)?1:0;
 		boxes [in_index].setHasGet (in_bool);
-		this.setBoxesSave (in_index, tmp_b);
+		this.setBoxesSave (in_index, in_bool ? 1 : 0);
 		Refresh ();
 	}
 	public void FacebookShareButton(){

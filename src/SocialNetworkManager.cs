@@ -21,7 +21,7 @@ public class SocialNetworkManager : MonoBehaviour {
 	}
 	public void SocialButton(int in_index){
 		socialType = (SocialType)in_index;
-		switch ((SocialType)in_index) {
+		switch (socialType) {
 		case SocialType.Facebook_SharePost:
 			android.FacebookShareButton ();
 			break;
