@@ -92,12 +92,12 @@ namespace DataObject
 		public override void deserialize(BinaryReader reader)
 		{
 			base.deserialize(reader);
-			id = (ObscuredInt)reader.ReadInt32();
-			level = (ObscuredInt)reader.ReadInt32();
-			achievementType = (ObscuredInt)reader.ReadInt32();
-			requestValue = (ObscuredInt)reader.ReadInt32();
-			rewardValue = (ObscuredInt)reader.ReadInt32();
-			descriptionId = (ObscuredInt)reader.ReadInt32();
+			id = reader.ReadInt32();
+			level = reader.ReadInt32();
+			achievementType = reader.ReadInt32();
+			requestValue = reader.ReadInt32();
+			rewardValue = reader.ReadInt32();
+			descriptionId = reader.ReadInt32();
 		}
 
 		public override IContent NewInstance()

@@ -70,9 +70,9 @@ namespace DataObject
             base.deserialize(reader);
             gameComboId = reader.ReadInt32();
             ObscuredInt gameComboNamelength = reader.ReadInt32();
-            gameComboName = Encoding.UTF8.GetString(reader.ReadBytes((int) gameComboNamelength));
+            gameComboName = Encoding.UTF8.GetString(reader.ReadBytes(gameComboNamelength));
             ObscuredInt gameComboDesclength = reader.ReadInt32();
-            gameComboDesc = Encoding.UTF8.GetString(reader.ReadBytes((int) gameComboDesclength));
+            gameComboDesc = Encoding.UTF8.GetString(reader.ReadBytes(gameComboDesclength));
             gameComboType = reader.ReadInt32();
             gameComboSubType = reader.ReadInt32();
             gameComboEffect = reader.ReadDouble();

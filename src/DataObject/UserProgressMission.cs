@@ -7,14 +7,14 @@ namespace DataObject{
 	[Serializable]
 	public class UserProgressMission : AbstractContent
     {
-        private ObscuredInt userMissionID = (ObscuredInt)0;
-        private ObscuredInt userMissionType = (ObscuredInt)0;
-        private ObscuredDouble userMissionGoal = (ObscuredDouble)0;
+        private ObscuredInt userMissionID = 0;
+        private ObscuredInt userMissionType = 0;
+        private ObscuredDouble userMissionGoal = 0;
         private Dictionary<ObscuredInt, UserSetting> userMissionUnlockMap = new Dictionary<ObscuredInt, UserSetting>();        
-        private ObscuredDouble userMissionPrizeExp = (ObscuredDouble)0;
-        private ObscuredDouble userMissionPrizeType = (ObscuredDouble)0;
-        private ObscuredDouble userMissionPrizeAmount = (ObscuredDouble)0;
-        private ObscuredDouble userMissionUnlockLevel = (ObscuredDouble)0;
+        private ObscuredDouble userMissionPrizeExp = 0;
+        private ObscuredDouble userMissionPrizeType = 0;
+        private ObscuredDouble userMissionPrizeAmount = 0;
+        private ObscuredDouble userMissionUnlockLevel = 0;
         
 
         //--------------------------
@@ -132,16 +132,16 @@ namespace DataObject{
         {
             base.deserialize(reader);
 
-            userMissionID = (ObscuredInt)reader.ReadInt32();
-            userMissionType = (ObscuredInt)reader.ReadInt32();
-            setUserMissionGoal((ObscuredDouble)reader.ReadDouble());
+            userMissionID = reader.ReadInt32();
+            userMissionType = reader.ReadInt32();
+            setUserMissionGoal(reader.ReadDouble());
   
             //Content Map
-            ObscuredInt mapCount = (ObscuredInt)reader.ReadInt32();
+            ObscuredInt mapCount = reader.ReadInt32();
             userMissionUnlockMap.Clear();
-            for (ObscuredInt i = (ObscuredInt)0; i < mapCount; ++i)
+            for (ObscuredInt i = 0; i < mapCount; ++i)
             {
-                ObscuredInt key = (ObscuredInt)reader.ReadInt32();
+                ObscuredInt key = reader.ReadInt32();
 
                 UserSetting userSetting = new UserSetting();
                 userSetting.deserialize(reader);
@@ -149,10 +149,10 @@ namespace DataObject{
                 userMissionUnlockMap.Add(key, userSetting);
             }
 
-            setUserMissionPrizeExp((ObscuredDouble)reader.ReadDouble());
-            setUserMissionPrizeType((ObscuredDouble)reader.ReadDouble());
-            setUserMissionPrizeAmount((ObscuredDouble)reader.ReadDouble());
-            setUserMissionUnlockLevel((ObscuredDouble)reader.ReadDouble());
+            setUserMissionPrizeExp(reader.ReadDouble());
+            setUserMissionPrizeType(reader.ReadDouble());
+            setUserMissionPrizeAmount(reader.ReadDouble());
+            setUserMissionUnlockLevel(reader.ReadDouble());
         }
 
 		public override IContent NewInstance()
